@@ -85,7 +85,7 @@ namespace channelMapper
 
         private static string omvsOutPath = "\\omvs_out";
         private static string channleInfoPath = "\\channel_info.json";
-        private static string configPath = Application.StartupPath + "\\config.json";
+        internal static string configPath = Application.StartupPath + "\\config.json";
         #endregion
 
         #region - event region -
@@ -343,6 +343,14 @@ namespace channelMapper
         {
             ChannelMappingEvent();
         }
+
+        private void grdOut_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            /// enlarged preview -
+            frmPreview f = new frmPreview();
+            f.Owner = this;
+            f.ShowDialog();
+        }
         #endregion
 
         #region - menu event -
@@ -484,7 +492,7 @@ namespace channelMapper
                         // marked "Unknown" and appears only under the ALL filter.
                         if (r == new Size(1920, 1080))
                             m3uData.TvhChRes = "FHD";
-                        else if (r == new Size(1920, 720))
+                        else if (r == new Size(1280, 720))
                             m3uData.TvhChRes = "HD";
                         else if (r == new Size(720, 480))
                             m3uData.TvhChRes = "SD";
@@ -944,6 +952,7 @@ namespace channelMapper
             this.grdOut.TabIndex = 2;
             this.grdOut.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdOut_CellValueChanged);
             this.grdOut.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdOut_RowEnter);
+            this.grdOut.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdOut_RowHeaderMouseDoubleClick);
             this.grdOut.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdOut_KeyDown);
             // 
             // grdOutChNo

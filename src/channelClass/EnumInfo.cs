@@ -1,0 +1,5 @@
+namespace channelClass {
+    public class EnumInfo {
+        public enum Resolution { ALL, FHD, HD, SD, UHD }
+    }
+}
