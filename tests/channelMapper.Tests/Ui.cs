@@ -20,6 +20,7 @@ namespace channelMapper.Tests {
     /// </summary>
     static class Ui {
         private const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        private static readonly List<string> made = new List<string>();
 
         public static void Run(Action body) {
             Exception error = null;
@@ -29,6 +30,9 @@ namespace channelMapper.Tests {
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the UI thread did not finish");
+            foreach (string dir in made)
+                Directory.Delete(dir, true);
+            made.Clear();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -119,6 +123,7 @@ namespace channelMapper.Tests {
         public static string TempDir() {
             string dir = Path.Combine(Path.GetTempPath(), "channelMapper-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            made.Add(dir);
             return dir;
         }
 
