@@ -115,9 +115,7 @@ namespace channelMapper.Tests {
         }
 
         public static object Cached(frmMapper form, string key) {
-            Type type = typeof(channelClass.BaseForm);
-            var cache = (System.Runtime.Caching.ObjectCache)type.GetField("cache", all).GetValue(form);
-            return cache.Get(key, null);
+            return Get<System.Runtime.Caching.ObjectCache>(form, "cache").Get(key, null);
         }
 
         public static string TempDir() {
