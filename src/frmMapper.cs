@@ -344,8 +344,14 @@ namespace channelMapper
             ChannelMappingEvent();
         }
 
-        private void grdOut_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void grdOut_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            // Only a row header opens the enlarged preview. Its row becomes current first, so the
+            // preview shows that row's screenshot.
+            var hit = grdOut.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader)
+                return;
+            grdOut.CurrentCell = grdOut.Rows[hit.RowIndex].Cells[0];
             /// enlarged preview -
             frmPreview f = new frmPreview();
             f.Owner = this;
@@ -952,7 +958,7 @@ namespace channelMapper
             this.grdOut.TabIndex = 2;
             this.grdOut.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdOut_CellValueChanged);
             this.grdOut.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdOut_RowEnter);
-            this.grdOut.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdOut_RowHeaderMouseDoubleClick);
+            this.grdOut.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.grdOut_MouseDoubleClick);
             this.grdOut.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdOut_KeyDown);
             // 
             // grdOutChNo

@@ -62,10 +62,13 @@ namespace channelMapper.Tests {
                 var form = Open(dir);
                 Call(form, "bindOmvsOut", ScanFolder(dir));
                 var grid = Get<DataGridView>(form, "grdOut");
-                grid.CurrentCell = grid.Rows[3].Cells[1];
-                // Mono's grid never raises this event from the mouse, so the test raises it as Windows does.
-                var click = new DataGridViewCellMouseEventArgs(-1, 3, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-                Answering(() => typeof(DataGridView).GetMethod("OnRowHeaderMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click }), f => {
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                var row = grid.GetRowDisplayRectangle(3, false);
+                var cell = grid.GetCellDisplayRectangle(1, 3, false);
+                var doubleClick = new Action<int, int>((x, y) => typeof(DataGridView).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, x, y, 0) }));
+                Answering(() => doubleClick(cell.Left + cell.Width / 2, cell.Top + cell.Height / 2));
+                Answering(() => doubleClick(row.Left + grid.RowHeadersWidth / 2, row.Top + row.Height / 2), f => {
                     Assert.IsType<frmPreview>(f);
                     Assert.Equal(grid.Rows[3].Cells[6].Value, Get<PictureBox>(f, "ctlPreview").ImageLocation);
                     var center = new Func<Form, int>(w => w.Left + w.Width / 2);
