@@ -16,8 +16,8 @@ namespace channelMapper {
 
         private void frmConfig_Load(object sender, EventArgs e) {
             cboStreamUrl.SelectedIndex = 0;
-            if (File.Exists(frmMapper.configPath)) {
-                Config cfg = JsonConvert.DeserializeObject<Config>(File.ReadAllText(frmMapper.configPath));
+            Config cfg = frmMapper.getConfig();
+            if (cfg != null) {
                 txtOutPath.Text = cfg.OutPath;
                 txtChannelPath.Text = cfg.ChannelPath;
                 txtVLCPath.Text = cfg.VLCPath;

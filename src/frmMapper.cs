@@ -710,7 +710,7 @@ namespace channelMapper
         /// config file path -
         /// </summary>
         /// <returns></returns>
-        private Config getConfig()
+        internal static Config getConfig()
         {
             Config result = new Config();
             // Returns null when config.json is missing. Callers treat null as "use the paths under
