@@ -79,6 +79,8 @@ namespace channelMapper
                 {
                     if (!chk_omvs_out && chk_channel_info)
                         this.lblStatus.Text = "omvs 출력경로를 설정해 주세요.";
+                    else
+                        this.lblStatus.Text = string.Empty;
                 }
             }
         }
@@ -488,7 +490,7 @@ namespace channelMapper
                     {
                         if (item.Name.Count(c => c == '.') != 4)
                         {
-                            break;
+                            continue;
                         }
 
                         ChannelInfoM3U m3uData = new ChannelInfoM3U();
@@ -636,7 +638,7 @@ namespace channelMapper
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show("플레이리스트를 저장하는 중 에러가 발생했습니다.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

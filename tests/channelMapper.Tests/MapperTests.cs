@@ -50,6 +50,12 @@ namespace channelMapper.Tests {
                     "rtp://239.1.1.4:5000 UHD", "rtp://239.1.1.5:5000 Unknown" }, rows);
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r =>
                     Assert.Equal(r.Cells[3].Value.ToString().Substring(6).Replace(":", "-") + ".png", Path.GetFileName(r.Cells[6].Value.ToString())));
+
+                // An unrelated image is skipped, and the screenshots found after it are still listed.
+                Png(outDir, "logo.png", 10, 10);
+                Png(Directory.CreateDirectory(Path.Combine(outDir, "more")).FullName, "239.1.1.6-5000.png", 1280, 720);
+                Call(form, "bindOmvsOut", outDir);
+                Assert.Equal(6, grid.Rows.Count);
             });
         }
 
@@ -172,6 +178,8 @@ namespace channelMapper.Tests {
                 Get<RadioButton>(form, "rdoSD").Checked = true;
                 Call(form, "setM3U", m3u);
                 Assert.Equal("#EXTINF:-1 tvg-id=\"\" tvg-logo=\"\" tvh-chnum=\"\" tvh-tags=\"\",Unknown Channel", File.ReadAllLines(m3u)[1]);
+
+                Answering(() => Call(form, "setM3U", Path.Combine(dir, "missing", "out.m3u")), Message("오류"));
             });
         }
 
