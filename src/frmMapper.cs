@@ -295,16 +295,15 @@ namespace channelMapper
 
         private void grdOut_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            var cachItem = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
+            var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
 
-            if (cachItem != null && grdOut.Rows.Count > 0)
+            if (cacheList != null && grdOut.Rows.Count > 0)
             {
                 // Hidden column 8 holds the GUID that links a grid row to its cache entry.
                 var guid = grdOut.Rows[e.RowIndex].Cells[8].Value;
                 var valueChange = grdOut.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 if (guid != null)
                 {
-                    var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
                     foreach (var r in cacheList.Where(w => w.Guid == guid))
                     {
                         // Only the editable mapping columns are copied back. Resolution, URL and
@@ -400,12 +399,11 @@ namespace channelMapper
                 string openFile = ctlOpen.FileName;
                 if (MessageBox.Show("선택된 플레이 리스트를 자동으로 병합하시겠습니까?", "경고", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    var cachItem = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
-                    if (cachItem != null)
+                    var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
+                    if (cacheList != null)
                     {
                         // cache marge file
                         ChannelInfoM3U margeCH = null;
-                        List<ChannelInfoM3U> cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
                         // Each M3U line is split on commas. A line with one comma is an #EXTINF
                         // entry. A line with no comma is a stream URL. Lines with two or more
                         // commas are ignored.
@@ -537,10 +535,9 @@ namespace channelMapper
 
         private void bindM3U()
         {
-            var cachItem = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
-            if (cachItem != null)
+            var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
+            if (cacheList != null)
             {
-                var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
                 grdOut.Rows.Clear();
                 foreach (var r in cacheList)
                 {
@@ -612,14 +609,13 @@ namespace channelMapper
         {
             try
             {
-                var cachItem = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
+                // The file is written from the cache entry for the current filter, so only the
+                // streams shown under that filter are saved.
+                var cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
 
-                if (cachItem != null)
+                if (cacheList != null)
                 {
                     StringBuilder sb = new StringBuilder();
-                    // The file is written from the cache entry for the current filter, so only the
-                    // streams shown under that filter are saved.
-                    List<ChannelInfoM3U> cacheList = (List<ChannelInfoM3U>)cache.Get($"m3u-{currentResolution()}", null);
 
                     sb.AppendLine("#EXTM3U");
                     foreach (var c in cacheList)
@@ -649,13 +645,12 @@ namespace channelMapper
         {
             try
             {
-                var cachItem = (List<ChannelInfoTVH>)cache.Get("channel", null);
+                var cacheList = (List<ChannelInfoTVH>)cache.Get("channel", null);
                 // searchResolution always filters from "m3u-ALL", the list built by the last
                 // folder scan. The filtered list holds the same ChannelInfoM3U objects, so an edit
                 // made while a filter is active also changes the matching entry in "m3u-ALL".
-                if (cachItem != null)
+                if (cacheList != null)
                 {
-                    var cacheList = (List<ChannelInfoTVH>)cache.Get("channel", null);
                     // Matching is a case-insensitive substring test on the trimmed name. An empty
                     // search box matches every named channel.
                     var mm = cacheList.Where(p => p.Name != null && $"{p.Name}".Trim().ToLower().Contains(txtSearch.Text.Trim().ToLower()))
@@ -685,10 +680,9 @@ namespace channelMapper
         {
             try
             {
-                var cachItem = (List<ChannelInfoM3U>)cache.Get("m3u-ALL", null);
-                if (cachItem != null)
+                var cacheList = (List<ChannelInfoM3U>)cache.Get("m3u-ALL", null);
+                if (cacheList != null)
                 {
-                    var cacheList = (List<ChannelInfoM3U>)cache.Get("m3u-ALL", null);
                     cacheList = imgRes == EnumInfo.Resolution.ALL ? cacheList : cacheList.Where(s => $"{s.TvhChRes}" == $"{imgRes}").ToList();
 
                     cache.Remove($"m3u-{imgRes}");
