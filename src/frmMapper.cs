@@ -24,10 +24,10 @@ namespace channelMapper
         /// required designer variable -
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        // channel info - 
+        // config - 
         protected Config cfg;
         /// <summary>
-        /// Exposes the preview box to other forms, such as the configuration form opened with this
+        /// Exposes the preview box to other forms, such as the enlarged preview opened with this
         /// form as its owner.
         /// </summary>
         public PictureBox ownerPreview
@@ -258,7 +258,7 @@ namespace channelMapper
 
         #region -  grid event -
         /// <summary>
-        /// output grid changed value event -
+        /// output grid key event -
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -646,9 +646,6 @@ namespace channelMapper
             try
             {
                 var cacheList = (List<ChannelInfoTVH>)cache.Get("channel", null);
-                // searchResolution always filters from "m3u-ALL", the list built by the last
-                // folder scan. The filtered list holds the same ChannelInfoM3U objects, so an edit
-                // made while a filter is active also changes the matching entry in "m3u-ALL".
                 if (cacheList != null)
                 {
                     // Matching is a case-insensitive substring test on the trimmed name. An empty
@@ -683,6 +680,9 @@ namespace channelMapper
                 var cacheList = (List<ChannelInfoM3U>)cache.Get("m3u-ALL", null);
                 if (cacheList != null)
                 {
+                    // Filtering always starts from "m3u-ALL", the list built by the last folder
+                    // scan. The filtered list holds the same ChannelInfoM3U objects, so an edit made
+                    // while a filter is active also changes the matching entry in "m3u-ALL".
                     cacheList = imgRes == EnumInfo.Resolution.ALL ? cacheList : cacheList.Where(s => $"{s.TvhChRes}" == $"{imgRes}").ToList();
 
                     cache.Remove($"m3u-{imgRes}");
