@@ -510,7 +510,7 @@ namespace channelMapper
                         m3uData.TvhChImg = item.FullName;
 
                         if (cfg == null)
-                            m3uData.TvhChIP = $"{"rtp"}://{item.Name.Replace("-", ":").Replace(item.Extension, string.Empty)}";
+                            m3uData.TvhChIP = $"rtp://{item.Name.Replace("-", ":").Replace(item.Extension, string.Empty)}";
                         else
                             m3uData.TvhChIP = $"{cfg.StreamUrl.ToLower()}://{item.Name.Replace("-", ":").Replace(item.Extension, string.Empty)}";
 
@@ -708,7 +708,7 @@ namespace channelMapper
         /// <returns></returns>
         internal static Config getConfig()
         {
-            Config result = new Config();
+            Config result;
             // Returns null when config.json is missing. Callers treat null as "use the paths under
             // the startup folder".
             if (File.Exists(configPath))
