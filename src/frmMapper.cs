@@ -650,8 +650,8 @@ namespace channelMapper
                 {
                     // Matching is a case-insensitive substring test on the trimmed name. An empty
                     // search box matches every named channel.
-                    var mm = cacheList.Where(p => p.Name != null && $"{p.Name}".Trim().ToLower().Contains(txtSearch.Text.Trim().ToLower()))
-                                    .Select(p => new channelClass.ChannelInfoTVH
+                    var matchList = cacheList.Where(p => p.Name != null && $"{p.Name}".Trim().ToLower().Contains(txtSearch.Text.Trim().ToLower()))
+                                    .Select(p => new ChannelInfoTVH
                                     {
                                         TvhChNum = p.TvhChNum,
                                         Name = p.Name,
@@ -661,7 +661,7 @@ namespace channelMapper
                                     });
 
                     grdChannel.Rows.Clear();
-                    foreach (var w in mm.Where(s => s.TvgId != null))
+                    foreach (var w in matchList.Where(s => s.TvgId != null))
                     {
                         Bitmap bm = new Bitmap(1, 1);
                         grdChannel.Rows.Add(w.TvhChNum, w.Name, w.TvhTags, bm, w.TvgLogo, w.TvgId);
